@@ -12,7 +12,7 @@ namespace TreeViewTest
             bool? checkState = (bool?)value;
             if (checkState.HasValue)
             {
-                return (ToggleState)(checkState.Value ? ToggleState.On : ToggleState.Off);
+                return checkState.Value ? ToggleState.On : ToggleState.Off;
             }
             else
             {
